@@ -1,5 +1,110 @@
 namespace RevenueDAL.RevenueTableAdapters {
     public partial class AccFlightTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        public AccFlightTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this._connection = new global::System.Data.SqlClient.SqlConnection(global::RevenueDAL.Properties.Settings.Default.RevenueConnectionString);
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        /// <summary>
+        ///The columns of AccFlight after its key AccFlightId, in the order of Insert's arguments.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private static global::System.Data.DataColumn[] Columns() {
+            global::System.Data.DataColumn[] columns = new global::System.Data.DataColumn[53];
+            new Revenue.AccFlightDataTable().Columns.CopyTo(columns, 0);
+            return columns[1..];
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            this._adapter.TableMappings.Add("Table", "AccFlight");
+            this._adapter.InsertCommand = TableAdapterCommands.Insert(this.Connection, "AccFlight", "AccFlightId", Columns());
+            this._adapter.UpdateCommand = TableAdapterCommands.Update(this.Connection, "AccFlight", "AccFlightId", Columns());
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand("DELETE FROM [AccFlight] WHERE ([AccFlightId] = @Original_AccFlightId)", this.Connection);
+            this._adapter.DeleteCommand.Parameters.Add(TableAdapterCommands.Parameter("@Original_AccFlightId", typeof(int), "AccFlightId", global::System.Data.DataRowVersion.Original));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        private void InitCommandCollection() {
+            global::System.Type Int = typeof(int);
+            global::System.Type DateTime = typeof(global::System.DateTime);
+            global::System.Type NVarChar = typeof(string);
+            global::System.Data.SqlClient.SqlConnection connection = this.Connection;
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[13];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand(TableAdapterCommands.Select("AccFlight", "AccFlightId", Columns()), connection);
+            this._commandCollection[1] = TableAdapterCommands.StoredProcedure(connection, "AccFlight_Delete", "@AccFlightId", Int);
+            this._commandCollection[2] = TableAdapterCommands.StoredProcedure(connection, "AccFlight_GetByDetail", "@ArrFlightNo", NVarChar, "@ArrFlightDate", DateTime, "@DepFlightNo", NVarChar, "@DepFlightDate", DateTime, "@UsedFor", NVarChar);
+            this._commandCollection[3] = TableAdapterCommands.StoredProcedure(connection, "AccFlight_GetByDetailId", "@ArrFlightId", Int, "@DepFlightId", Int, "@UsedFor", NVarChar, "@Mode", Int);
+            this._commandCollection[4] = TableAdapterCommands.StoredProcedure(connection, "AccFlight_GetByKey", "@AccFlightId", Int);
+            this._commandCollection[5] = TableAdapterCommands.StoredProcedure(connection, "AccFlight_GetFlightsLinked", "@Date", DateTime, "@BaseStation", NVarChar, "@Mode", Int);
+            this._commandCollection[6] = TableAdapterCommands.StoredProcedure(connection, "AccFlight_GetGhldInvoiceLock", "@Carrier", NVarChar, "@FlightDate", DateTime, "@InvoiceType", NVarChar, "@AdminLock", Int);
+            this._commandCollection[7] = TableAdapterCommands.StoredProcedure(connection, "AccFlight_Save", "@AccFlightId", Int, "@ArrFlightId", Int, "@ArrFlightNo", NVarChar, "@ArrFlightDate", DateTime, "@STA", NVarChar, "@ETA", NVarChar, "@ATA", NVarChar, "@ChockOnTime", NVarChar, "@ArrRoute", NVarChar, "@ArrACRegNo", NVarChar, "@ArrACType", NVarChar, "@ArrParkingBay", NVarChar, "@ArrGate", NVarChar, "@ArrFlightNature", NVarChar, "@ArrFlightType", NVarChar, "@ArrRemarks", NVarChar, "@ArrStatus", NVarChar,
+                "@DepFlightId", Int, "@DepFlightNo", NVarChar, "@DepFlightDate", DateTime, "@STD", NVarChar, "@ETD", NVarChar, "@ATD", NVarChar, "@ChockOffTime", NVarChar, "@CIClosedTime", NVarChar, "@BSD", NVarChar, "@BFD", NVarChar, "@DepRoute", NVarChar, "@DepACRegNo", NVarChar, "@DepACType", NVarChar, "@DepParkingBay", NVarChar, "@DepGate", NVarChar, "@DepFlightNature", NVarChar, "@DepFlightType", NVarChar, "@DepRemarks", NVarChar, "@DepStatus", NVarChar,
+                "@Route", NVarChar, "@CheckStatus", NVarChar, "@Remarks", NVarChar, "@Status", NVarChar, "@User", NVarChar, "@UsedFor", NVarChar, "@IsFlight", typeof(bool));
+            this._commandCollection[8] = TableAdapterCommands.StoredProcedure(connection, "AccFlight_UpdateCheckStatus", "@AccFlightId", Int, "@CheckStatus", NVarChar);
+            this._commandCollection[9] = TableAdapterCommands.StoredProcedure(connection, "AccFlight_UpdateChockPushTowTime", "@ChockOn", DateTime, "@ChockOff", DateTime, "@PushedBackTime", DateTime, "@TowedTime", DateTime, "@AccFlightId", Int);
+            this._commandCollection[10] = TableAdapterCommands.StoredProcedure(connection, "AccFlight_UpdateExtraServiceStatus", "@AccFlightId", Int, "@ExtraServiceStatus", NVarChar);
+            this._commandCollection[11] = TableAdapterCommands.StoredProcedure(connection, "AccFlight_UpdateParkingBay", "@AccFlightId", Int, "@ArrParkingBay", NVarChar, "@DepParkingBay", NVarChar);
+            this._commandCollection[12] = TableAdapterCommands.StoredProcedure(connection, "AccFlight_UpdateStatus", "@AccFlightId", Int, "@Status", NVarChar);
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
