@@ -72,10 +72,11 @@ namespace RevenueDAL.RevenueTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
         private void InitAdapter() {
+            global::System.Data.DataColumn[] columns = Columns();
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             this._adapter.TableMappings.Add("Table", "AccFlight");
-            this._adapter.InsertCommand = TableAdapterCommands.Insert(this.Connection, "AccFlight", "AccFlightId", Columns());
-            this._adapter.UpdateCommand = TableAdapterCommands.Update(this.Connection, "AccFlight", "AccFlightId", Columns());
+            this._adapter.InsertCommand = TableAdapterCommands.Insert(this.Connection, "AccFlight", "AccFlightId", columns);
+            this._adapter.UpdateCommand = TableAdapterCommands.Update(this.Connection, "AccFlight", "AccFlightId", columns);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand("DELETE FROM [AccFlight] WHERE ([AccFlightId] = @Original_AccFlightId)", this.Connection);
             this._adapter.DeleteCommand.Parameters.Add(TableAdapterCommands.Parameter("@Original_AccFlightId", typeof(int), "AccFlightId", global::System.Data.DataRowVersion.Original));
         }

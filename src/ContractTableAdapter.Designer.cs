@@ -89,7 +89,6 @@ namespace RevenueDAL.RevenueTableAdapters {
                     new global::System.Data.DataColumn("OwnerCode", typeof(string))};
             columns[2].AllowDBNull = false;
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
-            this._adapter.TableMappings.Add("Table", "Contract");
             this._adapter.UpdateCommand = TableAdapterCommands.Update(this.Connection, "Contract", "ContractID", columns);
         }
         

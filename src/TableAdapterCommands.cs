@@ -1,5 +1,3 @@
-#pragma warning disable 1591
-
 namespace RevenueDAL.RevenueTableAdapters {
     
     
@@ -97,5 +95,3 @@ namespace RevenueDAL.RevenueTableAdapters {
         }
     }
 }
-
-#pragma warning restore 1591

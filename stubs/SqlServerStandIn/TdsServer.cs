@@ -125,7 +125,7 @@ namespace SqlServerStandIn
 		{
 			int headers = BitConverter.ToInt32(request, 0);
 			string sql = Encoding.Unicode.GetString(request, headers, request.Length - headers);
-			return Reply(0xFD, false, results => database.Run(sql, new Dictionary<string, object>(), results));
+			return Reply(false, results => database.Run(sql, new Dictionary<string, object>(), results));
 		}
 
 		/// <summary>An RPC: ALL_HEADERS, the procedure's name or id (10: sp_executesql), option flags, then the parameters.</summary>
@@ -151,9 +151,9 @@ namespace SqlServerStandIn
 			}
 			if (name == "#10")
 			{
-				return Reply(0xFE, true, results => database.Run((string)values[0], parameters, results));
+				return Reply(true, results => database.Run((string)values[0], parameters, results));
 			}
-			return Reply(0xFE, true, results => database.RunProcedure(name, parameters, results));
+			return Reply(true, results => database.RunProcedure(name, parameters, results));
 		}
 
 		/// <summary>One parameter's TYPE_INFO and value.</summary>
@@ -217,7 +217,7 @@ namespace SqlServerStandIn
 					int textLength = reader.ReadInt32();
 					return textLength < 0 ? null : Encoding.Unicode.GetString(reader.ReadBytes(textLength));
 				default:
-					throw new InvalidDataException("TDS parameter type " + type + " is not served");
+					throw new IOException("TDS parameter type " + type + " is not served");
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace SqlServerStandIn
 		/// The tokens of what run gave: each result set (COLMETADATA, ROWs) and row count with a DONE (DONEINPROC in a
 		/// procedure), a RETURNSTATUS in a procedure, an ERROR (class 16) if run failed, and the closing DONE or DONEPROC.
 		/// </summary>
-		private static byte[] Reply(byte done, bool procedure, Action<List<Result>> run)
+		private static byte[] Reply(bool procedure, Action<List<Result>> run)
 		{
 			List<Result> results = new List<Result>();
 			string error = null;
@@ -265,7 +265,7 @@ namespace SqlServerStandIn
 				tokens.Write((byte)0x79);
 				tokens.Write(0);
 			}
-			Done(tokens, done, (ushort)(error == null ? 0 : 0x02), 0, 0);
+			Done(tokens, (byte)(procedure ? 0xFE : 0xFD), (ushort)(error == null ? 0 : 0x02), 0, 0);
 			return ((MemoryStream)tokens.BaseStream).ToArray();
 		}
 
